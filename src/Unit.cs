@@ -167,9 +167,9 @@ public class Unit : IDisposable {
   /// Regions come back as an opaque pointer wrapper with no members of its own. Null means the
   /// native side reported no region.
   /// </summary>
-  public virtual SWIGTYPE_p_BWAPI__Region getRegion() {
+  public virtual SWIGTYPE_p_Region getRegion() {
     IntPtr cPtr = bwapiPINVOKE.Unit_getRegion(swigCPtr);
-    SWIGTYPE_p_BWAPI__Region ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_BWAPI__Region(cPtr, false);
+    SWIGTYPE_p_Region ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Region(cPtr, false);
     return ret;
   }
 
@@ -467,13 +467,13 @@ public class Unit : IDisposable {
     return ret;
   }
 
-  public virtual Order getOrder() {
-    Order ret = new Order(bwapiPINVOKE.Unit_getOrder(swigCPtr), true);
+  public virtual SWIGTYPE_p_Order getOrder() {
+    SWIGTYPE_p_Order ret = new SWIGTYPE_p_Order(bwapiPINVOKE.Unit_getOrder(swigCPtr), true);
     return ret;
   }
 
-  public virtual Order getSecondaryOrder() {
-    Order ret = new Order(bwapiPINVOKE.Unit_getSecondaryOrder(swigCPtr), true);
+  public virtual SWIGTYPE_p_Order getSecondaryOrder() {
+    SWIGTYPE_p_Order ret = new SWIGTYPE_p_Order(bwapiPINVOKE.Unit_getSecondaryOrder(swigCPtr), true);
     return ret;
   }
 
