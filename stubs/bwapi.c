@@ -290,7 +290,9 @@ Set *CSharp_specialWeaponTypes(void) { return &specialWeapons; }
 
 #define SET_CLASS(C) \
   int CSharp_##C##_size(Set *s) { return s ? s->count : 0; } \
-  void *CSharp_##C##_getitem(Set *s, int i) { return s && i >= 0 && i < s->count ? s->items[i] : NULL; }
+  void *CSharp_##C##_getitem(Set *s, int i) { \
+    return s && i >= 0 && i < s->count ? s->items[i] : NULL; \
+  }
 SET_CLASS(GameTypeSet)
 SET_CLASS(RaceSet)
 SET_CLASS(TechTypeSet)
@@ -353,7 +355,9 @@ void CSharp_delete_TilePosition(Pos *p) { free(p); }
 enum { INTS(VALUE_INDEX) REALS(VALUE_INDEX) FLAGS(VALUE_INDEX) OTHERS(VALUE_INDEX) VALUE_COUNT };
 enum { LINKS(LINK_INDEX) LINK_COUNT };
 #define VALUE_NAME(n) #n,
-static const char *valueNames[] = { INTS(VALUE_NAME) REALS(VALUE_NAME) FLAGS(VALUE_NAME) OTHERS(VALUE_NAME) };
+static const char *valueNames[] = {
+  INTS(VALUE_NAME) REALS(VALUE_NAME) FLAGS(VALUE_NAME) OTHERS(VALUE_NAME)
+};
 static const char *linkNames[] = { LINKS(VALUE_NAME) };
 
 typedef struct Unit Unit;
@@ -486,17 +490,23 @@ Type *CSharp_Unit_getTech(Unit *u) { return copyType(at(u)->tech); }
 Type *CSharp_Unit_getUpgrade(Unit *u) { return copyType(at(u)->upgrade); }
 Pos *CSharp_Unit_getPosition(Unit *u) { return copyPos(at(u)->pos.x, at(u)->pos.y); }
 Pos *CSharp_Unit_getTilePosition(Unit *u) { return copyPos(at(u)->pos.x / 32, at(u)->pos.y / 32); }
-Pos *CSharp_Unit_getInitialPosition(Unit *u) { return copyPos(at(u)->initialPos.x, at(u)->initialPos.y); }
+Pos *CSharp_Unit_getInitialPosition(Unit *u) {
+  return copyPos(at(u)->initialPos.x, at(u)->initialPos.y);
+}
 Pos *CSharp_Unit_getInitialTilePosition(Unit *u) {
   return copyPos(at(u)->initialPos.x / 32, at(u)->initialPos.y / 32);
 }
-Pos *CSharp_Unit_getTargetPosition(Unit *u) { return copyPos(at(u)->targetPos.x, at(u)->targetPos.y); }
+Pos *CSharp_Unit_getTargetPosition(Unit *u) {
+  return copyPos(at(u)->targetPos.x, at(u)->targetPos.y);
+}
 Pos *CSharp_Unit_getOrderTargetPosition(Unit *u) {
   return copyPos(at(u)->orderTargetPos.x, at(u)->orderTargetPos.y);
 }
 Pos *CSharp_Unit_getRallyPosition(Unit *u) { return copyPos(at(u)->rallyPos.x, at(u)->rallyPos.y); }
 void *CSharp_Unit_getOrder(Unit *u) { return &orders[(int)at(u)->value[V_getOrder] & 255]; }
-void *CSharp_Unit_getSecondaryOrder(Unit *u) { return &orders[(int)at(u)->value[V_getSecondaryOrder] & 255]; }
+void *CSharp_Unit_getSecondaryOrder(Unit *u) {
+  return &orders[(int)at(u)->value[V_getSecondaryOrder] & 255];
+}
 int CSharp_Unit_getLastCommandFrame(Unit *u) { return at(u)->last.frame; }
 void *CSharp_Unit_getClientInfo(Unit *u) { return at(u)->clientInfo; }
 void CSharp_Unit_setClientInfo(Unit *u, void *info) { if (u) u->clientInfo = info; }
@@ -549,7 +559,8 @@ int CSharp_Unit_hasPath__SWIG_0(Unit *u, Unit *target) {
 
 int CSharp_Unit_hasPath__SWIG_1(Unit *u, Pos *target) {
   NEED(target);
-  return at(u)->exists && target->x >= 0 && target->y >= 0 && target->x < MAP_SIZE && target->y < MAP_SIZE;
+  return at(u)->exists && target->x >= 0 && target->y >= 0 &&
+         target->x < MAP_SIZE && target->y < MAP_SIZE;
 }
 
 static Set *unitsWithin(Unit *u, int radius) {
@@ -597,11 +608,12 @@ Set *CSharp_Unit_getTrainingQueue(Unit *u) {
 }
 
 enum {
-  NoCommand, Attack, AttackUnit, Build, BuildAddon, Train, Morph, Research, Upgrade, RallyPosition,
-  RallyUnit, Move, Patrol, HoldPosition, Stop, Follow, Gather, ReturnCargo, Repair, Burrow, Unburrow,
-  Cloak, Decloak, Siege, Unsiege, Lift, Land, Load, Unload, UnloadAll, UnloadAllPosition, RightClick,
-  RightClickUnit, HaltConstruction, CancelConstruction, CancelAddon, CancelTrain, CancelMorph,
-  CancelResearch, CancelUpgrade, UseTech, UseTechPosition, UseTechUnit, PlaceCOP
+  NoCommand, Attack, AttackUnit, Build, BuildAddon, Train, Morph, Research, Upgrade,
+  RallyPosition, RallyUnit, Move, Patrol, HoldPosition, Stop, Follow, Gather, ReturnCargo, Repair,
+  Burrow, Unburrow, Cloak, Decloak, Siege, Unsiege, Lift, Land, Load, Unload, UnloadAll,
+  UnloadAllPosition, RightClick, RightClickUnit, HaltConstruction, CancelConstruction, CancelAddon,
+  CancelTrain, CancelMorph, CancelResearch, CancelUpgrade, UseTech, UseTechPosition, UseTechUnit,
+  PlaceCOP
 };
 
 /* A unit's target and its order's target follow the last command that named one. */
@@ -744,33 +756,74 @@ static int order(Unit *u, int type, Unit *target, Pos *pos, Type *what, int shif
 int CSharp_Unit_issueCommand(Unit *u, Command *c) { NEED(c); return command(u, *c, 1); }
 int CSharp_Unit_canIssueCommand(Unit *u, Command *c) { NEED(c); return command(u, *c, 0); }
 
-int CSharp_Unit_attack__SWIG_0(Unit *u, Pos *p, int shift) { NEED(p); return order(u, Attack, NULL, p, NULL, shift); }
-int CSharp_Unit_attack__SWIG_1(Unit *u, Pos *p) { NEED(p); return order(u, Attack, NULL, p, NULL, 0); }
-int CSharp_Unit_attack__SWIG_2(Unit *u, Unit *t, int shift) { return order(u, AttackUnit, t, NULL, NULL, shift); }
+int CSharp_Unit_attack__SWIG_0(Unit *u, Pos *p, int shift) {
+  NEED(p);
+  return order(u, Attack, NULL, p, NULL, shift);
+}
+int CSharp_Unit_attack__SWIG_1(Unit *u, Pos *p) {
+  NEED(p);
+  return order(u, Attack, NULL, p, NULL, 0);
+}
+int CSharp_Unit_attack__SWIG_2(Unit *u, Unit *t, int shift) {
+  return order(u, AttackUnit, t, NULL, NULL, shift);
+}
 int CSharp_Unit_attack__SWIG_3(Unit *u, Unit *t) { return order(u, AttackUnit, t, NULL, NULL, 0); }
-int CSharp_Unit_build(Unit *u, Pos *p, Type *t) { NEED(p); NEED(t); return order(u, Build, NULL, p, t, 0); }
-int CSharp_Unit_buildAddon(Unit *u, Type *t) { NEED(t); return order(u, BuildAddon, NULL, NULL, t, 0); }
+int CSharp_Unit_build(Unit *u, Pos *p, Type *t) {
+  NEED(p);
+  NEED(t);
+  return order(u, Build, NULL, p, t, 0);
+}
+int CSharp_Unit_buildAddon(Unit *u, Type *t) {
+  NEED(t);
+  return order(u, BuildAddon, NULL, NULL, t, 0);
+}
 int CSharp_Unit_train(Unit *u, Type *t) { NEED(t); return order(u, Train, NULL, NULL, t, 0); }
 int CSharp_Unit_morph(Unit *u, Type *t) { NEED(t); return order(u, Morph, NULL, NULL, t, 0); }
 int CSharp_Unit_research(Unit *u, Type *t) { NEED(t); return order(u, Research, NULL, NULL, t, 0); }
 int CSharp_Unit_upgrade(Unit *u, Type *t) { NEED(t); return order(u, Upgrade, NULL, NULL, t, 0); }
-int CSharp_Unit_setRallyPoint__SWIG_0(Unit *u, Pos *p) { NEED(p); return order(u, RallyPosition, NULL, p, NULL, 0); }
-int CSharp_Unit_setRallyPoint__SWIG_1(Unit *u, Unit *t) { return order(u, RallyUnit, t, NULL, NULL, 0); }
-int CSharp_Unit_move__SWIG_0(Unit *u, Pos *p, int shift) { NEED(p); return order(u, Move, NULL, p, NULL, shift); }
+int CSharp_Unit_setRallyPoint__SWIG_0(Unit *u, Pos *p) {
+  NEED(p);
+  return order(u, RallyPosition, NULL, p, NULL, 0);
+}
+int CSharp_Unit_setRallyPoint__SWIG_1(Unit *u, Unit *t) {
+  return order(u, RallyUnit, t, NULL, NULL, 0);
+}
+int CSharp_Unit_move__SWIG_0(Unit *u, Pos *p, int shift) {
+  NEED(p);
+  return order(u, Move, NULL, p, NULL, shift);
+}
 int CSharp_Unit_move__SWIG_1(Unit *u, Pos *p) { NEED(p); return order(u, Move, NULL, p, NULL, 0); }
-int CSharp_Unit_patrol__SWIG_0(Unit *u, Pos *p, int shift) { NEED(p); return order(u, Patrol, NULL, p, NULL, shift); }
-int CSharp_Unit_patrol__SWIG_1(Unit *u, Pos *p) { NEED(p); return order(u, Patrol, NULL, p, NULL, 0); }
-int CSharp_Unit_holdPosition__SWIG_0(Unit *u, int shift) { return order(u, HoldPosition, NULL, NULL, NULL, shift); }
-int CSharp_Unit_holdPosition__SWIG_1(Unit *u) { return order(u, HoldPosition, NULL, NULL, NULL, 0); }
+int CSharp_Unit_patrol__SWIG_0(Unit *u, Pos *p, int shift) {
+  NEED(p);
+  return order(u, Patrol, NULL, p, NULL, shift);
+}
+int CSharp_Unit_patrol__SWIG_1(Unit *u, Pos *p) {
+  NEED(p);
+  return order(u, Patrol, NULL, p, NULL, 0);
+}
+int CSharp_Unit_holdPosition__SWIG_0(Unit *u, int shift) {
+  return order(u, HoldPosition, NULL, NULL, NULL, shift);
+}
+int CSharp_Unit_holdPosition__SWIG_1(Unit *u) {
+  return order(u, HoldPosition, NULL, NULL, NULL, 0);
+}
 int CSharp_Unit_stop__SWIG_0(Unit *u, int shift) { return order(u, Stop, NULL, NULL, NULL, shift); }
 int CSharp_Unit_stop__SWIG_1(Unit *u) { return order(u, Stop, NULL, NULL, NULL, 0); }
-int CSharp_Unit_follow__SWIG_0(Unit *u, Unit *t, int shift) { return order(u, Follow, t, NULL, NULL, shift); }
+int CSharp_Unit_follow__SWIG_0(Unit *u, Unit *t, int shift) {
+  return order(u, Follow, t, NULL, NULL, shift);
+}
 int CSharp_Unit_follow__SWIG_1(Unit *u, Unit *t) { return order(u, Follow, t, NULL, NULL, 0); }
-int CSharp_Unit_gather__SWIG_0(Unit *u, Unit *t, int shift) { return order(u, Gather, t, NULL, NULL, shift); }
+int CSharp_Unit_gather__SWIG_0(Unit *u, Unit *t, int shift) {
+  return order(u, Gather, t, NULL, NULL, shift);
+}
 int CSharp_Unit_gather__SWIG_1(Unit *u, Unit *t) { return order(u, Gather, t, NULL, NULL, 0); }
-int CSharp_Unit_returnCargo__SWIG_0(Unit *u, int shift) { return order(u, ReturnCargo, NULL, NULL, NULL, shift); }
+int CSharp_Unit_returnCargo__SWIG_0(Unit *u, int shift) {
+  return order(u, ReturnCargo, NULL, NULL, NULL, shift);
+}
 int CSharp_Unit_returnCargo__SWIG_1(Unit *u) { return order(u, ReturnCargo, NULL, NULL, NULL, 0); }
-int CSharp_Unit_repair__SWIG_0(Unit *u, Unit *t, int shift) { return order(u, Repair, t, NULL, NULL, shift); }
+int CSharp_Unit_repair__SWIG_0(Unit *u, Unit *t, int shift) {
+  return order(u, Repair, t, NULL, NULL, shift);
+}
 int CSharp_Unit_repair__SWIG_1(Unit *u, Unit *t) { return order(u, Repair, t, NULL, NULL, 0); }
 int CSharp_Unit_burrow(Unit *u) { return order(u, Burrow, NULL, NULL, NULL, 0); }
 int CSharp_Unit_unburrow(Unit *u) { return order(u, Unburrow, NULL, NULL, NULL, 0); }
@@ -780,29 +833,60 @@ int CSharp_Unit_siege(Unit *u) { return order(u, Siege, NULL, NULL, NULL, 0); }
 int CSharp_Unit_unsiege(Unit *u) { return order(u, Unsiege, NULL, NULL, NULL, 0); }
 int CSharp_Unit_lift(Unit *u) { return order(u, Lift, NULL, NULL, NULL, 0); }
 int CSharp_Unit_land(Unit *u, Pos *p) { NEED(p); return order(u, Land, NULL, p, NULL, 0); }
-int CSharp_Unit_load__SWIG_0(Unit *u, Unit *t, int shift) { return order(u, Load, t, NULL, NULL, shift); }
+int CSharp_Unit_load__SWIG_0(Unit *u, Unit *t, int shift) {
+  return order(u, Load, t, NULL, NULL, shift);
+}
 int CSharp_Unit_load__SWIG_1(Unit *u, Unit *t) { return order(u, Load, t, NULL, NULL, 0); }
 int CSharp_Unit_unload(Unit *u, Unit *t) { return order(u, Unload, t, NULL, NULL, 0); }
-int CSharp_Unit_unloadAll__SWIG_0(Unit *u, int shift) { return order(u, UnloadAll, NULL, NULL, NULL, shift); }
+int CSharp_Unit_unloadAll__SWIG_0(Unit *u, int shift) {
+  return order(u, UnloadAll, NULL, NULL, NULL, shift);
+}
 int CSharp_Unit_unloadAll__SWIG_1(Unit *u) { return order(u, UnloadAll, NULL, NULL, NULL, 0); }
 int CSharp_Unit_unloadAll__SWIG_2(Unit *u, Pos *p, int shift) {
   NEED(p);
   return order(u, UnloadAllPosition, NULL, p, NULL, shift);
 }
-int CSharp_Unit_unloadAll__SWIG_3(Unit *u, Pos *p) { NEED(p); return order(u, UnloadAllPosition, NULL, p, NULL, 0); }
-int CSharp_Unit_rightClick__SWIG_0(Unit *u, Pos *p, int shift) { NEED(p); return order(u, RightClick, NULL, p, NULL, shift); }
-int CSharp_Unit_rightClick__SWIG_1(Unit *u, Pos *p) { NEED(p); return order(u, RightClick, NULL, p, NULL, 0); }
-int CSharp_Unit_rightClick__SWIG_2(Unit *u, Unit *t, int shift) { return order(u, RightClickUnit, t, NULL, NULL, shift); }
-int CSharp_Unit_rightClick__SWIG_3(Unit *u, Unit *t) { return order(u, RightClickUnit, t, NULL, NULL, 0); }
-int CSharp_Unit_haltConstruction(Unit *u) { return order(u, HaltConstruction, NULL, NULL, NULL, 0); }
-int CSharp_Unit_cancelConstruction(Unit *u) { return order(u, CancelConstruction, NULL, NULL, NULL, 0); }
+int CSharp_Unit_unloadAll__SWIG_3(Unit *u, Pos *p) {
+  NEED(p);
+  return order(u, UnloadAllPosition, NULL, p, NULL, 0);
+}
+int CSharp_Unit_rightClick__SWIG_0(Unit *u, Pos *p, int shift) {
+  NEED(p);
+  return order(u, RightClick, NULL, p, NULL, shift);
+}
+int CSharp_Unit_rightClick__SWIG_1(Unit *u, Pos *p) {
+  NEED(p);
+  return order(u, RightClick, NULL, p, NULL, 0);
+}
+int CSharp_Unit_rightClick__SWIG_2(Unit *u, Unit *t, int shift) {
+  return order(u, RightClickUnit, t, NULL, NULL, shift);
+}
+int CSharp_Unit_rightClick__SWIG_3(Unit *u, Unit *t) {
+  return order(u, RightClickUnit, t, NULL, NULL, 0);
+}
+int CSharp_Unit_haltConstruction(Unit *u) {
+  return order(u, HaltConstruction, NULL, NULL, NULL, 0);
+}
+int CSharp_Unit_cancelConstruction(Unit *u) {
+  return order(u, CancelConstruction, NULL, NULL, NULL, 0);
+}
 int CSharp_Unit_cancelAddon(Unit *u) { return order(u, CancelAddon, NULL, NULL, NULL, 0); }
 int CSharp_Unit_cancelMorph(Unit *u) { return order(u, CancelMorph, NULL, NULL, NULL, 0); }
 int CSharp_Unit_cancelResearch(Unit *u) { return order(u, CancelResearch, NULL, NULL, NULL, 0); }
 int CSharp_Unit_cancelUpgrade(Unit *u) { return order(u, CancelUpgrade, NULL, NULL, NULL, 0); }
-int CSharp_Unit_useTech__SWIG_0(Unit *u, Type *t) { NEED(t); return order(u, UseTech, NULL, NULL, t, 0); }
-int CSharp_Unit_useTech__SWIG_1(Unit *u, Type *t, Pos *p) { NEED(t); NEED(p); return order(u, UseTechPosition, NULL, p, t, 0); }
-int CSharp_Unit_useTech__SWIG_2(Unit *u, Type *t, Unit *target) { NEED(t); return order(u, UseTechUnit, target, NULL, t, 0); }
+int CSharp_Unit_useTech__SWIG_0(Unit *u, Type *t) {
+  NEED(t);
+  return order(u, UseTech, NULL, NULL, t, 0);
+}
+int CSharp_Unit_useTech__SWIG_1(Unit *u, Type *t, Pos *p) {
+  NEED(t);
+  NEED(p);
+  return order(u, UseTechPosition, NULL, p, t, 0);
+}
+int CSharp_Unit_useTech__SWIG_2(Unit *u, Type *t, Unit *target) {
+  NEED(t);
+  return order(u, UseTechUnit, target, NULL, t, 0);
+}
 int CSharp_Unit_placeCOP(Unit *u, Pos *p) { NEED(p); return order(u, PlaceCOP, NULL, p, NULL, 0); }
 
 /* The training slot is a number, not a type, so cancelTrain builds its command itself. The slot
@@ -812,4 +896,6 @@ int CSharp_Unit_cancelTrain__SWIG_0(Unit *u, int slot) {
   return command(u, c, 1);
 }
 
-int CSharp_Unit_cancelTrain__SWIG_1(Unit *u) { return CSharp_Unit_cancelTrain__SWIG_0(u, at(u)->queued - 1); }
+int CSharp_Unit_cancelTrain__SWIG_1(Unit *u) {
+  return CSharp_Unit_cancelTrain__SWIG_0(u, at(u)->queued - 1);
+}
