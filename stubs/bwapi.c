@@ -303,18 +303,19 @@ SET_CLASS(UnitTypeList)
 void CSharp_delete_UnitPtrSet(Set *s) { free(s); }
 void CSharp_delete_UnitTypeList(Set *s) { free(s); }
 
-static Pos *copyPos(int x, int y) {
+static Pos *copyPos(Pos pos) {
   Pos *p = malloc(sizeof *p);
-  p->x = x;
-  p->y = y;
+  *p = pos;
   return p;
 }
 
-Pos *CSharp_new_Position(int x, int y) { return copyPos(x, y); }
+static Pos tileOf(Pos pos) { return (Pos){pos.x / 32, pos.y / 32}; }
+
+Pos *CSharp_new_Position(int x, int y) { return copyPos((Pos){x, y}); }
 int CSharp_Position_x(Pos *p) { return p ? p->x : 0; }
 int CSharp_Position_y(Pos *p) { return p ? p->y : 0; }
 void CSharp_delete_Position(Pos *p) { free(p); }
-Pos *CSharp_new_TilePosition(int x, int y) { return copyPos(x, y); }
+Pos *CSharp_new_TilePosition(int x, int y) { return copyPos((Pos){x, y}); }
 int CSharp_TilePosition_x(Pos *p) { return p ? p->x : 0; }
 int CSharp_TilePosition_y(Pos *p) { return p ? p->y : 0; }
 void CSharp_delete_TilePosition(Pos *p) { free(p); }
@@ -404,6 +405,7 @@ static int named(const char **names, int count, const char *name) {
   return -1;
 }
 
+/* Starts a new game with no units; every host starts with it. */
 void Stub_reset(void) {
   memset(units, 0, sizeof units);
   memset(players, 0, sizeof players);
@@ -488,21 +490,13 @@ Type *CSharp_Unit_getInitialType(Unit *u) { return copyType(at(u)->initialType);
 Type *CSharp_Unit_getBuildType(Unit *u) { return copyType(at(u)->buildType); }
 Type *CSharp_Unit_getTech(Unit *u) { return copyType(at(u)->tech); }
 Type *CSharp_Unit_getUpgrade(Unit *u) { return copyType(at(u)->upgrade); }
-Pos *CSharp_Unit_getPosition(Unit *u) { return copyPos(at(u)->pos.x, at(u)->pos.y); }
-Pos *CSharp_Unit_getTilePosition(Unit *u) { return copyPos(at(u)->pos.x / 32, at(u)->pos.y / 32); }
-Pos *CSharp_Unit_getInitialPosition(Unit *u) {
-  return copyPos(at(u)->initialPos.x, at(u)->initialPos.y);
-}
-Pos *CSharp_Unit_getInitialTilePosition(Unit *u) {
-  return copyPos(at(u)->initialPos.x / 32, at(u)->initialPos.y / 32);
-}
-Pos *CSharp_Unit_getTargetPosition(Unit *u) {
-  return copyPos(at(u)->targetPos.x, at(u)->targetPos.y);
-}
-Pos *CSharp_Unit_getOrderTargetPosition(Unit *u) {
-  return copyPos(at(u)->orderTargetPos.x, at(u)->orderTargetPos.y);
-}
-Pos *CSharp_Unit_getRallyPosition(Unit *u) { return copyPos(at(u)->rallyPos.x, at(u)->rallyPos.y); }
+Pos *CSharp_Unit_getPosition(Unit *u) { return copyPos(at(u)->pos); }
+Pos *CSharp_Unit_getTilePosition(Unit *u) { return copyPos(tileOf(at(u)->pos)); }
+Pos *CSharp_Unit_getInitialPosition(Unit *u) { return copyPos(at(u)->initialPos); }
+Pos *CSharp_Unit_getInitialTilePosition(Unit *u) { return copyPos(tileOf(at(u)->initialPos)); }
+Pos *CSharp_Unit_getTargetPosition(Unit *u) { return copyPos(at(u)->targetPos); }
+Pos *CSharp_Unit_getOrderTargetPosition(Unit *u) { return copyPos(at(u)->orderTargetPos); }
+Pos *CSharp_Unit_getRallyPosition(Unit *u) { return copyPos(at(u)->rallyPos); }
 void *CSharp_Unit_getOrder(Unit *u) { return &orders[(int)at(u)->value[V_getOrder] & 255]; }
 void *CSharp_Unit_getSecondaryOrder(Unit *u) {
   return &orders[(int)at(u)->value[V_getSecondaryOrder] & 255];
