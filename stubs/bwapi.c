@@ -12,7 +12,8 @@
 #define MAX_ITEMS 256
 #define PLAYERS 12
 /* The map is 256 tiles of 32 pixels a side, cut into regions of 256 pixels a side. */
-#define MAP_SIZE 8192
+#define TILE_SIZE 32
+#define MAP_SIZE (256 * TILE_SIZE)
 #define REGION_SIZE 256
 
 /* A type of any kind is its place in its kind's table. */
@@ -309,7 +310,7 @@ static Pos *copyPos(Pos pos) {
   return p;
 }
 
-static Pos tileOf(Pos pos) { return (Pos){pos.x / 32, pos.y / 32}; }
+static Pos tileOf(Pos pos) { return (Pos){pos.x / TILE_SIZE, pos.y / TILE_SIZE}; }
 
 Pos *CSharp_new_Position(int x, int y) { return copyPos((Pos){x, y}); }
 int CSharp_Position_x(Pos *p) { return p ? p->x : 0; }
@@ -618,7 +619,7 @@ static void aim(Unit *u, Unit *target, Pos pos) {
 
 /* Answers whether the unit can carry out the command, and carries it out only when told to. */
 static int command(Unit *u, Command c, int carryOut) {
-  Pos tile = {c.pos.x * 32, c.pos.y * 32};
+  Pos tile = {c.pos.x * TILE_SIZE, c.pos.y * TILE_SIZE};
   if (!at(u)->exists)
     return 0;
   switch (c.type) {
