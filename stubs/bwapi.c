@@ -312,14 +312,13 @@ static Pos *copyPos(Pos pos) {
 
 static Pos tileOf(Pos pos) { return (Pos){pos.x / TILE_SIZE, pos.y / TILE_SIZE}; }
 
-Pos *CSharp_new_Position(int x, int y) { return copyPos((Pos){x, y}); }
-int CSharp_Position_x(Pos *p) { return p ? p->x : 0; }
-int CSharp_Position_y(Pos *p) { return p ? p->y : 0; }
-void CSharp_delete_Position(Pos *p) { free(p); }
-Pos *CSharp_new_TilePosition(int x, int y) { return copyPos((Pos){x, y}); }
-int CSharp_TilePosition_x(Pos *p) { return p ? p->x : 0; }
-int CSharp_TilePosition_y(Pos *p) { return p ? p->y : 0; }
-void CSharp_delete_TilePosition(Pos *p) { free(p); }
+#define POS_CLASS(C) \
+  Pos *CSharp_new_##C(int x, int y) { return copyPos((Pos){x, y}); } \
+  int CSharp_##C##_x(Pos *p) { return p ? p->x : 0; } \
+  int CSharp_##C##_y(Pos *p) { return p ? p->y : 0; } \
+  void CSharp_delete_##C(Pos *p) { free(p); }
+POS_CLASS(Position)
+POS_CLASS(TilePosition)
 
 /* What the host sets by a getter's name: whole numbers, real numbers and flags. getOrder and
    getSecondaryOrder hold an order's number, getLastAttackingPlayer a player's id (-1 for none), and
