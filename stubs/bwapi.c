@@ -533,7 +533,7 @@ void *CSharp_Unit_getRegion(Unit *u) {
 
 int CSharp_Unit_getUpgradeLevel(Unit *u, Type *upgrade) {
   NEED(upgrade);
-  return players[at(u)->player].upgrades[upgrade->id];
+  return u ? players[u->player].upgrades[upgrade->id] : 0;
 }
 
 /* Distances run between centres, rounded down; there is none to a null unit. */

@@ -79,6 +79,10 @@ public class UnitTests {
     Assert.Equal(0, gate.getUpgradeLevel(bwapi.UpgradeTypes_Protoss_Air_Weapons));
     Assert.Equal(0, battery.getUpgradeLevel(bwapi.UpgradeTypes_Protoss_Air_Armor));
     Assert.Throws<ArgumentNullException>(() => gate.getUpgradeLevel(null));
+    // A unit that the bindings no longer hold has no owner, so it reads no owner's upgrades.
+    Assert.True(Host.Stub_setUpgradeLevel(0, "Protoss Air Armor", 3));
+    battery.Dispose();
+    Assert.Equal(0, battery.getUpgradeLevel(bwapi.UpgradeTypes_Protoss_Air_Armor));
   }
 
   [Fact]
