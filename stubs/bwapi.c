@@ -511,7 +511,7 @@ int CSharp_Unit_isVisible__SWIG_1(Unit *u, Player *p) {
 }
 
 Player *CSharp_Unit_getLastAttackingPlayer(Unit *u) {
-  int id = (int)at(u)->value[V_getLastAttackingPlayer];
+  int id = u ? (int)u->value[V_getLastAttackingPlayer] : -1;
   return id >= 0 && id < PLAYERS ? &players[id] : NULL;
 }
 

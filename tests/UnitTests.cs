@@ -155,6 +155,9 @@ public class UnitTests {
     Assert.Null(gate.getLastAttackingPlayer());
     Host.Set(gate, "getLastAttackingPlayer", 2);
     Assert.Equal(2, gate.getLastAttackingPlayer().getID());
+    Unit released = battery.getUnitsInRadius(50).Single();
+    released.Dispose();
+    Assert.Null(released.getLastAttackingPlayer());
     Host.Stub_setFrame(42);
     Assert.False(gate.canIssueCommand(gate.getLastCommand()));
     gate.holdPosition();
