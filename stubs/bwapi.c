@@ -482,7 +482,7 @@ REALS(REAL_GETTER)
 FLAGS(FLAG_GETTER)
 LINKS(LINK_GETTER)
 
-int CSharp_Unit_getID(Unit *u) { return at(u)->id; }
+int CSharp_Unit_getID(Unit *u) { return u ? u->id : -1; }
 int CSharp_Unit_exists(Unit *u) { return at(u)->exists; }
 Player *CSharp_Unit_getPlayer(Unit *u) { return u ? &players[u->player] : NULL; }
 Type *CSharp_Unit_getType(Unit *u) { return copyType(at(u)->type); }

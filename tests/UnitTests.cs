@@ -24,6 +24,7 @@ public class UnitTests {
     Assert.Equal(gate.GetHashCode(), again.GetHashCode());
     again.Dispose();
     Assert.False(again == gate);
+    Assert.NotEqual(gate.getID(), again.getID());
     Assert.True(gate.exists());
   }
 
