@@ -383,7 +383,8 @@ struct Unit {
   Command last;
 };
 
-static Unit units[MAX_ITEMS], nobody;
+/* nobody stands for a unit that isn't there: it has no id and no attacker. */
+static Unit units[MAX_ITEMS], nobody = {.id = -1, .value[V_getLastAttackingPlayer] = -1};
 static int unitCount, frame, weaponRange[WEAPON_TYPE_COUNT];
 static Player players[PLAYERS];
 static char orders[256], regions[MAP_SIZE / REGION_SIZE][MAP_SIZE / REGION_SIZE];
@@ -482,7 +483,7 @@ REALS(REAL_GETTER)
 FLAGS(FLAG_GETTER)
 LINKS(LINK_GETTER)
 
-int CSharp_Unit_getID(Unit *u) { return u ? u->id : -1; }
+int CSharp_Unit_getID(Unit *u) { return at(u)->id; }
 int CSharp_Unit_exists(Unit *u) { return at(u)->exists; }
 Player *CSharp_Unit_getPlayer(Unit *u) { return u ? &players[u->player] : NULL; }
 Type *CSharp_Unit_getType(Unit *u) { return copyType(at(u)->type); }
@@ -511,7 +512,7 @@ int CSharp_Unit_isVisible__SWIG_1(Unit *u, Player *p) {
 }
 
 Player *CSharp_Unit_getLastAttackingPlayer(Unit *u) {
-  int id = u ? (int)u->value[V_getLastAttackingPlayer] : -1;
+  int id = (int)at(u)->value[V_getLastAttackingPlayer];
   return id >= 0 && id < PLAYERS ? &players[id] : NULL;
 }
 
