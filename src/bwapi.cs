@@ -39,8 +39,8 @@ public partial class bwapi {
     // wrapper is left for collection and the stored exception is thrown here. The `true` flag
     // makes this wrapper own the native copy, so the copy is released when the wrapper is disposed
     // or finalized, not by the library.
-    GameType retValue = new GameType(bwapiPINVOKE.getGameType(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
-    return retValue;
+    GameType ret_val = new GameType(bwapiPINVOKE.getGameType(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
+    return ret_val;
   }
 
   /// <summary>
@@ -161,8 +161,8 @@ public partial class bwapi {
   public static Race getRace(string name) {
     // The pending check must run right after the native call and before returning. Otherwise a
     // stored native error would surface later, on some unrelated interop call.
-    Race retValue = new Race(bwapiPINVOKE.getRace(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
-    return retValue;
+    Race ret_val = new Race(bwapiPINVOKE.getRace(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
+    return ret_val;
   }
 
   /// <summary>
@@ -230,8 +230,8 @@ public partial class bwapi {
   /// after construction. The result is never null.
   /// </summary>
   public static TechType getTechType(string name) {
-    TechType retValue = new TechType(bwapiPINVOKE.getTechType(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
-    return retValue;
+    TechType ret_val = new TechType(bwapiPINVOKE.getTechType(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
+    return ret_val;
   }
 
   /// <summary>
@@ -442,8 +442,8 @@ public partial class bwapi {
   /// as the other lookups. The result is never null.
   /// </summary>
   public static UpgradeType getUpgradeType(string name) {
-    UpgradeType retValue = new UpgradeType(bwapiPINVOKE.getUpgradeType(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
-    return retValue;
+    UpgradeType ret_val = new UpgradeType(bwapiPINVOKE.getUpgradeType(name), true);if (bwapiPINVOKE.SWIGPendingException.Pending) throw bwapiPINVOKE.SWIGPendingException.Retrieve();
+    return ret_val;
   }
 
   /// <summary>
