@@ -383,7 +383,8 @@ struct Unit {
   Command last;
 };
 
-/* nobody stands for a unit that isn't there: it has no id and no attacker. */
+/* nobody stands for a unit that isn't there: it has no id and no attacker. Each new unit starts
+   from it. */
 static Unit units[MAX_ITEMS], nobody = {.id = -1, .value[V_getLastAttackingPlayer] = -1};
 static int unitCount, frame, weaponRange[WEAPON_TYPE_COUNT];
 static Player players[PLAYERS];
@@ -423,12 +424,12 @@ Unit *Stub_createUnit(const char *type, int player, int x, int y) {
   if (player < 0 || player >= PLAYERS || unitCount == MAX_ITEMS)
     return NULL;
   Unit *u = &units[unitCount];
+  *u = nobody;
   u->id = unitCount++;
   u->exists = 1;
   u->player = player;
   u->type = u->initialType = type ? find(UNIT, type) : UNKNOWN;
   u->pos = u->initialPos = u->targetPos = u->orderTargetPos = u->rallyPos = (Pos){x, y};
-  u->value[V_getLastAttackingPlayer] = -1;
   return u;
 }
 
