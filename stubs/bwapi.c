@@ -11,6 +11,7 @@
 #define REVISION 1
 #define MAX_ITEMS 256
 #define PLAYERS 12
+#define QUEUE_SIZE 5
 /* The map is 256 tiles of 32 pixels a side, cut into regions of 256 pixels a side. */
 #define TILE_SIZE 32
 #define MAP_SIZE (256 * TILE_SIZE)
@@ -378,7 +379,7 @@ struct Unit {
   Pos pos, initialPos, targetPos, orderTargetPos, rallyPos;
   double value[VALUE_COUNT];
   Unit *link[LINK_COUNT];
-  int buildType, tech, upgrade, queue[5], queued;
+  int buildType, tech, upgrade, queue[QUEUE_SIZE], queued;
   void *clientInfo;
   Command last;
 };
@@ -634,7 +635,7 @@ static int command(Unit *u, Command c, int carryOut) {
       return 0;
     break;
   case Train:
-    if (u->queued == 5)
+    if (u->queued == QUEUE_SIZE)
       return 0;
     break;
   case CancelTrain:
